@@ -136,8 +136,8 @@ namespace _quateRex
                         Sorgu.Registry_VeriYaz("quateRex", "uyesifre", uyesifre);
                         Sorgu.Registry_VeriYaz("quateRex", "uyeadsoyad", uyeadsoyad);
                         Sorgu.Registry_VeriYaz("quateRex", "firmaad", firmaad);
-                        Sorgu.Registry_VeriYaz("quateRex", "yenile", "true");
                         Close();
+                        Sorgu.Registry_VeriYaz("quateRex", "yenile", "true");
                     }
                 }
             }

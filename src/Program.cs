@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Windows.Forms;
 
 namespace _quateRex
@@ -6,7 +7,7 @@ namespace _quateRex
     static class Program
     {
         public static string versionCode = "1.00";
-        public static string phpconfig = "http://php.example/";
+        public static string phpconfig = ConfigurationManager.AppSettings["phpconfig"] ?? "http://php.example/";
         public static bool test = false;
         /// <summary>
         /// Uygulamanın ana girdi noktasıdır.
