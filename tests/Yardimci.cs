@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json.Linq;
-using _quateRex;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
