@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using System.Xml;
 using System.Reflection;
@@ -40,8 +41,9 @@ namespace _quateRex
         private void Veritabanı_Alan_Kontrol()
         {
             int i = 0;
-            // Each table is handled on its own; a failure in one is swallowed and the loop moves
-            // to the next.
+            Exception hata = null;
+            // Each table is handled on its own; a failure in one is shown and the loop moves to the
+            // next. The last failure is raised afterwards, so the check is not marked done.
             while (i <= table.Length - 1)
             {
                 try
@@ -49,10 +51,9 @@ namespace _quateRex
                     XmlDocument oku = new XmlDocument();
                     Assembly assembly = Assembly.GetExecutingAssembly();
                     // The embedded definition is named after the table, e.g.
-                    // "DalmeTia.DB_File.tbl_1001ayar.xml". If it is absent, this table's columns
-                    // are left as they are.
-                    StreamReader sr = new StreamReader(assembly.GetManifestResourceStream("DalmeTia.DB_File." + table[i] + ".xml"));
-                    oku.Load(sr);
+                    // "DalmeTia.DB_File.tbl_1001ayar.xml". If it is absent, this table fails.
+                    using (StreamReader sr = new StreamReader(assembly.GetManifestResourceStream("DalmeTia.DB_File." + table[i] + ".xml")))
+                        oku.Load(sr);
                     XmlNodeList nodes = oku.GetElementsByTagName("column");
                     foreach (XmlNode node in nodes)
                     {
@@ -62,11 +63,16 @@ namespace _quateRex
                         else
                             Alan_Olustur(table[i], node["field"].InnerText, node["type"].InnerText, node["null"].InnerText, node["key"].InnerText, node["default"].InnerText, node["extra"].InnerText);
                     }
-                    sr.Close();
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    hata = ex;
+                    Sorgu.Mesaj(table[i] + " Tablosunun Alanları Güncellenemedi ! " + ex.Message);
+                }
                 i++;
             }
+            if (hata != null)
+                throw hata;
         }
 
         private bool Alan_kontrol(string tablo_adi, string alan_adi)
@@ -95,7 +101,7 @@ namespace _quateRex
             // becomes DEFAULT '0'.
             if (varsayilan != "") varsayilan = "DEFAULT '" + global::MySql.Data.MySqlClient.MySqlHelper.EscapeString(varsayilan ?? "") + "'";
 
-            Sql_Olustur("ALTER TABLE " + tablo_adi + " ADD COLUMN `" + alan_adi + "` " + deger + " " + bos + " " + varsayilan ?? "");
+            Sql_Olustur("ALTER TABLE " + tablo_adi + " ADD COLUMN `" + alan_adi + "` " + deger + " " + bos + " " + varsayilan + " " + extra ?? "");
 
         }
         private void Alan_Guncelle(string tablo_adi, string alan_adi, string deger, string bos, string key, string varsayilan, string extra)
@@ -158,8 +164,14 @@ namespace _quateRex
         private void Sql_Olustur(string SQL)
         {
             DB.db_connect();
-            DB.sql_query(SQL);
-            DB.Close();
+            try
+            {
+                DB.sql_query(SQL);
+            }
+            finally
+            {
+                DB.Close();
+            }
         }
         #endregion
         #region Veri Kontrol

@@ -45,24 +45,22 @@ namespace _quateRex
                     {
                         string uyeid = Uye_Oku["uyeid"].ToString();
                         string firmaid = Uye_Oku["firmaid"].ToString();
-                        string uyesifre = Uye_Oku["uyesifre"].ToString();
+                        string uyegiris = Uye_Oku["uyegiris"].ToString();
                         string uyetelefon = Uye_Oku["uyetelefon"].ToString();
                         string uyeadsoyad = Uye_Oku["uyeadsoyad"].ToString();
                         string firmaad = Uye_Oku["firmaad"].ToString();
                         string uyeaktivasyon = Uye_Oku["uyeaktivasyon"].ToString();
-                        string uyeaktivasyonkod = Uye_Oku["uyeaktivasyonkod"].ToString();
 
-                        if (sifre != uyesifre)
+                        if (uyegiris != "Y")
                             Sorgu.Mesaj("Lütfen Şifrenizi Kontrol Ediniz !");
                         else
                         {
                             Sorgu.Registry_VeriYaz("quateRex", "firmaid", firmaid);
                             Sorgu.Registry_VeriYaz("quateRex", "uyeid", uyeid);
                             Sorgu.Registry_VeriYaz("quateRex", "uyetelefon", uyetelefon);
-                            Sorgu.Registry_VeriYaz("quateRex", "uyesifre", uyesifre);
+                            Sorgu.Registry_VeriYaz("quateRex", "uyesifre", sifre);
                             Sorgu.Registry_VeriYaz("quateRex", "uyeadsoyad", uyeadsoyad);
                             Sorgu.Registry_VeriYaz("quateRex", "firmaad", firmaad);
-                            Sorgu.Registry_VeriYaz("quateRex", "uyeaktivasyonkod", uyeaktivasyonkod);
 
                             if (uyeaktivasyon == "N")
                             {
@@ -114,9 +112,13 @@ namespace _quateRex
         }
         private void button_aktivasyon_Click(object sender, EventArgs e)
         {
-            string _uyeaktivasyonkod = Sorgu.Registry_VeriOku("quateRex", "uyeaktivasyonkod").ToString();
+            string uyeid = Sorgu.Registry_VeriOku("quateRex", "uyeid").ToString();
             string _kontrolkodu = textBox_aktivasyon.Text;
-            if (_uyeaktivasyonkod != _kontrolkodu)
+            System.Collections.Specialized.NameValueCollection Uye_Aktivasyon = new System.Collections.Specialized.NameValueCollection();
+            Uye_Aktivasyon.Add("islem", "quateRex_Aktivasyon");
+            Uye_Aktivasyon.Add("uyeid", uyeid);
+            Uye_Aktivasyon.Add("uyeaktivasyonkod", _kontrolkodu);
+            if (Sorgu.Bilgi_Al(Uye_Aktivasyon) == "[]")
                 Sorgu.Mesaj("Girilen Aktivasyon Doku Yanlış !");
             else
                 Sisteme_Giris();

@@ -100,14 +100,11 @@ namespace _quateRex
 
         public MySqlDataReader sql_query_select(string sql)
         {
+            reader = null;
             if(conn == true)
             {
-                try
-                {
-                    command = new MySqlCommand(sql, connection);
-                    reader = command.ExecuteReader();
-                }
-                catch { }
+                command = new MySqlCommand(sql, connection);
+                reader = command.ExecuteReader();
             }
             return reader;
         }
@@ -116,14 +113,7 @@ namespace _quateRex
         {
             sql = sql.Replace("''", "null");
             command = new MySqlCommand(sql, connection);
-            try
-            {
-               return command.ExecuteNonQuery();
-            }
-            catch 
-            { 
-                return 0;                
-            } 
+            return command.ExecuteNonQuery();
         }
 
         public long sql_lastid()

@@ -1,6 +1,7 @@
 // Stand-in for the program's web server (Program.phpconfig), which cannot be had here. It takes the
 // form-encoded POSTs of Sorgu.Bilgi_Al, picks the action by "islem" and answers JSON arrays, keeping
 // firms and members in memory while it runs. Activation codes are printed here in place of the SMS.
+// Passwords and activation codes are checked here and never sent back on login.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -54,10 +55,15 @@ class PhpSunucu
                 Console.WriteLine("SMS " + uye["uyetelefon"] + ": aktivasyon kodu " + uye["uyeaktivasyonkod"]);
                 return Secim(uye, "firmaid", "uyeid", "uyetelefon", "uyesifre", "uyeadsoyad", "firmaad", "uyeaktivasyonkod");
             case "quateRex_Giris":
-                return uye == null ? new List<Dictionary<string, string>>()
-                    : Secim(uye, "uyeid", "firmaid", "uyesifre", "uyetelefon", "uyeadsoyad", "firmaad", "uyeaktivasyon", "uyeaktivasyonkod");
-            case "quateRex_Aktivasyon":
                 if (uye == null)
+                    return new List<Dictionary<string, string>>();
+                bool dogru = uye["uyesifre"] == veri["uyesifre"];
+                Dictionary<string, string> giris = new[] { "uyeid", "firmaid", "uyetelefon", "uyeadsoyad", "firmaad", "uyeaktivasyon" }
+                    .ToDictionary(a => a, a => dogru ? uye[a] : "");
+                giris["uyegiris"] = dogru ? "Y" : "N";
+                return new List<Dictionary<string, string>> { giris };
+            case "quateRex_Aktivasyon":
+                if (uye == null || (uye["uyeaktivasyon"] == "N" && uye["uyeaktivasyonkod"] != veri["uyeaktivasyonkod"]))
                     return new List<Dictionary<string, string>>();
                 uye["uyeaktivasyon"] = "Y";
                 return Secim(uye, "uyeid", "uyeaktivasyon");

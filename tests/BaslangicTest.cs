@@ -48,5 +48,24 @@ namespace _quateRex.Tests
 
             Assert.Equal("varchar(5)", Sql("SELECT COLUMN_TYPE FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = 'db_quateRex' AND TABLE_NAME = 'tbl_1001adresdata' AND COLUMN_NAME = 'postakod'"));
         }
+
+        [Fact]
+        public void Baslangic_KolonGuncellenemezse_Uyarir_KontrolTekrarlanir()
+        {
+            Baslat("true");
+            Sql("ALTER TABLE db_quateRex.tbl_1001adresdata MODIFY postakod varchar(10)");
+            Sql("INSERT INTO db_quateRex.tbl_1001adresdata (postakod) VALUES ('1234567')");
+            try
+            {
+                string mesaj = Assert.Single(Mesajlar(() => Baslat("true")));
+
+                Assert.StartsWith("tbl_1001adresdata Tablosunun Alanları Güncellenemedi !", mesaj);
+                Assert.Equal("true", Kayit_Oku("DBKontrol"));
+            }
+            finally
+            {
+                Sql("DELETE FROM db_quateRex.tbl_1001adresdata WHERE postakod = '1234567'");
+            }
+        }
     }
 }

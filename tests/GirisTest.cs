@@ -25,9 +25,11 @@ namespace _quateRex.Tests
         {
             string telefon = Yeni_Telefon();
             string kod = (string)Uye_Kaydet(telefon, "sifre")["uyeaktivasyonkod"];
+            Kayit_Yaz("uyeaktivasyonkod", null);
             Form_Giris giris = Giris_Ac(telefon, "sifre");
 
             Assert.Equal(new[] { "Aktivasyon Kodu Telefonunuza Gonderiliştir !" }, Tikla(giris, "button_giris"));
+            Assert.Null(Kayit_Oku("uyeaktivasyonkod"));
             Assert.True(Alan<GroupBox>(giris, "groupBox_aktivasyon").Visible);
             Alan<TextBox>(giris, "textBox_aktivasyon").Text = "000000";
             Assert.Equal(new[] { "Girilen Aktivasyon Doku Yanlış !" }, Tikla(giris, "button_aktivasyon"));
