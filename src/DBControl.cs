@@ -101,7 +101,7 @@ namespace _quateRex
             // becomes DEFAULT '0'.
             if (varsayilan != "") varsayilan = "DEFAULT '" + global::MySql.Data.MySqlClient.MySqlHelper.EscapeString(varsayilan ?? "") + "'";
 
-            Sql_Olustur("ALTER TABLE " + tablo_adi + " ADD COLUMN `" + alan_adi + "` " + deger + " " + bos + " " + varsayilan + " " + extra ?? "");
+            Sql_Olustur("ALTER TABLE " + tablo_adi + " ADD COLUMN `" + alan_adi + "` " + deger + " " + bos + " " + varsayilan + " " + extra);
 
         }
         private void Alan_Guncelle(string tablo_adi, string alan_adi, string deger, string bos, string key, string varsayilan, string extra)
@@ -110,7 +110,7 @@ namespace _quateRex
 
             if (varsayilan != "") varsayilan = "DEFAULT '" + global::MySql.Data.MySqlClient.MySqlHelper.EscapeString(varsayilan ?? "") + "'";
 
-            Sql_Olustur("ALTER TABLE " + tablo_adi + " MODIFY " + alan_adi + " " + deger + " " + bos + " " + varsayilan + " " + extra ?? "");
+            Sql_Olustur("ALTER TABLE " + tablo_adi + " MODIFY " + alan_adi + " " + deger + " " + bos + " " + varsayilan + " " + extra);
         }
         #endregion
         #region Tablo Kontrol
