@@ -64,7 +64,7 @@ namespace _quateRex
             this.sql = (this.sql + " WHERE " + sql);
             return this.sql;
         }
-        public string sql_select_extra_letjoin(string sql)
+        public string sql_select_extra_leftjoin(string sql)
         {
             this.sql = (this.sql + " LEFT JOIN " + sql);
             return this.sql;
