@@ -48,7 +48,7 @@ namespace _quateRex
         public void db_connect()
         {
             conn = true;
-            connection = new MySqlConnection("server=" + server + ";port=" + port + ";database=" + database + ";user=" + user + ";password=" + password + ";charset=utf8");
+            connection = new MySqlConnection(baglan);
             try
             {  
                 connection.Open();  
