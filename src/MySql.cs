@@ -16,7 +16,7 @@ namespace _quateRex
         private string sql = "";
         private string field = "";
         private string value = "";
-        private int t = 0;
+        private int count = 0;
         static string server 	= "localhost";
         static string port 		= "3301";
         static string database 	= "db_quateRex";
@@ -93,9 +93,9 @@ namespace _quateRex
 
         public void insert_values(string field,string value)
         {
-            if (t == 0) { this.field = field; this.value = "'" + escape(value) + "'"; }
+            if (count == 0) { this.field = field; this.value = "'" + escape(value) + "'"; }
             else { this.field = field + "," + this.field; this.value = "'" + escape(value) + "'," + this.value; }    
-            t++;
+            count++;
         }
 
         public MySqlDataReader sql_query_select(string sql)
@@ -130,7 +130,7 @@ namespace _quateRex
 
         public string sql_insert(string tableName)
         {
-            t = 0;
+            count = 0;
             this.sql = "INSERT INTO " + tableName + " (" + field + ") VALUES (" + value + ")";
             this.value = "";
             this.field = "";
